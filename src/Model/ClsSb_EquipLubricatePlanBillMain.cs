@@ -1,0 +1,14 @@
+using System;
+namespace Model
+{
+	public class ClsSb_EquipLubricatePlanBillMain:DBUtility.ClsXt_BaseBillMain
+	{
+        public long HEquipID;
+        public DateTime HBeginDate;
+        public DateTime HEndDate;
+        public string HCycleUnit;
+        public long HCheckCycle;
+        public string HExplanation;
+        public string HInnerBillNo;
+	}
+}

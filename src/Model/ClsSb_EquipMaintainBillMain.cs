@@ -1,0 +1,15 @@
+using System;
+namespace Model
+{
+	public class ClsSb_EquipMaintainBillMain:DBUtility.ClsXt_BaseBillMain
+	{
+        public long HEquipID;
+        public DateTime HBeginDate;
+        public DateTime HEndDate;
+        public string HPlanNo;
+        public string HExplanation;
+        public string HInnerBillNo;
+        public long HDeptID;
+        public int HEquipMaintainRuleInterID;
+	}
+}

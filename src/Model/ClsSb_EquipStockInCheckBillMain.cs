@@ -1,0 +1,11 @@
+namespace Model
+{
+	public class ClsSb_EquipStockInCheckBillMain:DBUtility.ClsXt_BaseBillMain
+	{
+        public long HPrintQty;
+        public long HSupID;
+        public long HEquipID;
+        public long HFirstCheckEmp;
+        public string HCheckerResult;
+	}
+}

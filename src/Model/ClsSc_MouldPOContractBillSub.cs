@@ -1,0 +1,6 @@
+namespace Model
+{
+	public class ClsSc_MouldPOContractBillSub:DBUtility.ClsXt_BaseBillSub
+	{
+	}
+}

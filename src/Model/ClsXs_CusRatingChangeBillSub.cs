@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsXs_CusRatingChangeBillSub:ClsXt_BaseBillSub
+    {
+        public string HRemark;
+    }
+}
