@@ -1,0 +1,6 @@
+namespace DBUtility
+{
+    public class ClsXt_BaseBillMain
+    {
+    }
+}
